@@ -153,7 +153,7 @@ namespace Email_Sender {
         // Methods
         private void Button1_Click(object sender, global::System.EventArgs e) {
             global::Email_Sender.My.MySettingsProperty.Settings.Pass = global::Email_Sender.My.MyProject.Forms.Form1.TextBox1.Text;
-            global::Email_Sender.My.MySettingsProperty.Settings.Pass2 = global::Email_Sender.My.MyProject.Forms.Form1.TextBox2.Text;
+            global::Email_Sender.My.MySettingsProperty.Settings.Pass2 = global::System.Convert.ToBase64String(global::System.Security.Cryptography.ProtectedData.Protect(global::System.Text.Encoding.UTF8.GetBytes(global::Email_Sender.My.MyProject.Forms.Form1.TextBox2.Text), null, global::System.Security.Cryptography.DataProtectionScope.CurrentUser));
             global::Email_Sender.My.MySettingsProperty.Settings.Save();
         }
 

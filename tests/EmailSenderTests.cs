@@ -48,7 +48,10 @@ public class EmailSenderTests
         MyProject.Forms.Form2.Button1.PerformClick();
         MySettingsProperty.Settings.Reload();
         Assert.Equal("me@localhost", MySettingsProperty.Settings.Pass);
-        Assert.Equal("secret", MySettingsProperty.Settings.Pass2);
+        Assert.NotEqual("secret", MySettingsProperty.Settings.Pass2);
+        MyProject.Forms.Form1.Dispose();
+        MyProject.Forms.Form1.Show();
+        Assert.Equal("secret", MyProject.Forms.Form1.TextBox2.Text);
         MyProject.Forms.Form2.Button2.PerformClick();
         MySettingsProperty.Settings.Reload();
         Assert.Equal("", MySettingsProperty.Settings.Pass);
