@@ -17,8 +17,7 @@ namespace Email_Sender.My.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(global::Email_Sender.My.Resources.Resources.resourceMan, null)) {
-                    global::System.Resources.ResourceManager manager = new global::System.Resources.ResourceManager("Email_Sender.Resources", typeof(global::Email_Sender.My.Resources.Resources).Assembly);
-                    global::Email_Sender.My.Resources.Resources.resourceMan = manager;
+                    global::Email_Sender.My.Resources.Resources.resourceMan = new global::System.Resources.ResourceManager("Email_Sender.Resources", typeof(global::Email_Sender.My.Resources.Resources).Assembly);
                 }
                 return global::Email_Sender.My.Resources.Resources.resourceMan;
             }
